@@ -17,6 +17,39 @@ using GeneXus.Connection;
 namespace GeneXus.Programs {
    public partial class consultacomprobante : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
+      public consultacomprobante( )
+      {
+         context = new GxContext( ) ;
+         IsMain = true ;
+      }
+
+      public consultacomprobante( GxContext context )
+      {
+         this.context = context ;
+         IsMain = false ;
+      }
+
+      public override void webExecute( )
+      {
+         initialize_properties( ) ;
+         foreach ( string caption in new string[] {lblTextblockserie_Caption, lblTextblockconstancia_Caption, lblTextblockdomicilio_Caption, lblTextblockreceptor1_Caption, lblTextblockreceptor_Caption, lblTextblocknombre_Caption} )
+         {
+            context.WriteHtmlText( "<span>"+caption+"</span>") ;
+         }
+         WriteEdit( edtavFeemitelefono_Internalname, edtavFeemitelefono_Enabled) ;
+         WriteEdit( edtavResolucion_dgi_Internalname, edtavResolucion_dgi_Enabled) ;
+         WriteEdit( edtavReferencias_Internalname, edtavReferencias_Enabled) ;
+         context.WriteHtmlText( "<table class=\""+subGrid1_Class+"\" width=\""+subGrid1_Width+"\"></table>") ;
+         context.WriteHtmlText( "<table class=\""+subGrid2_Class+"\"></table>") ;
+         cleanup( ) ;
+      }
+
+      protected void WriteEdit( string internalName ,
+                                int enabled )
+      {
+         context.WriteHtmlText( "<input type=\"text\" id=\""+internalName+"\""+((enabled==0) ? " disabled" : "")+">") ;
+      }
+
       public void cleanup( )
       {
          // Flushes the response buffer before cursors and connections are released, so output
@@ -122,6 +155,25 @@ namespace GeneXus.Programs {
             imgavImprimir_Tooltiptext = "";
          }
       }
+
+      protected void init_default_properties( )
+      {
+         edtavFeemitelefono_Internalname = "vFEEMITELEFONO" ;
+         edtavResolucion_dgi_Internalname = "vRESOLUCION_DGI" ;
+         edtavReferencias_Internalname = "vREFERENCIAS" ;
+      }
+
+      private int edtavFeemitelefono_Enabled, edtavResolucion_dgi_Enabled, edtavReferencias_Enabled, lblTbresguardos_Visible ;
+      private int subGrid1_Allowcollapsing, subGrid1_Allowselection, subGrid1_Width, subGrid1_Titlebackcolor, subGrid1_Backcolorstyle, subGrid1_Visible ;
+      private int subGrid2_Allowcollapsing, subGrid2_Allowselection, subGrid2_Backcoloreven, subGrid2_Backcolorstyle, subGrid2_Visible ;
+      private string edtavFeemitelefono_Internalname, edtavResolucion_dgi_Internalname, edtavReferencias_Internalname, subGrid1_Class, subGrid2_Class ;
+      private string edtDETValRetPerc_Jsonclick, edtDETTasa_Jsonclick, edtDETMntSujetoaRet_Jsonclick, edtDETCodRet_Jsonclick, edtDETMontoItem_Jsonclick, edtDETPrecioUnitario_Jsonclick, edtDETUniMed_Jsonclick, edtDETCantidad_Jsonclick, edtDETNomItem_Jsonclick, edtDETNroLinDet_Jsonclick ;
+      private string edtavSeparacion_Jsonclick, edtavFeemitelefono_Jsonclick, edtavResolucion_dgi_Jsonclick, cmbFEIDDocFmaPago_Jsonclick, cmbFEIDDocTipoCFE_Jsonclick, edtFECAEFVD_Jsonclick, edtFEHash_Jsonclick ;
+      private string edtFEEMIDomFiscal_Jsonclick, edtFEEMIRznSoc_Jsonclick, edtFEEMIRUCEmisor_Jsonclick, edtFEIDDocFchVenc_Jsonclick, edtFEIDDocNro_Jsonclick, edtFEIDDocSerie_Jsonclick, edtFEIDDocFchEmis_Jsonclick ;
+      private string edtFETOTTpoMoneda_Jsonclick, edtFETOTMntPagar_Jsonclick, edtFETOTMontoNF_Jsonclick, edtFETOTMntTotCredFisc_Jsonclick, edtFETOTMntTotRetenido_Jsonclick, edtFETOTMntTotal_Jsonclick, edtFETOTMntIVaenSusp_Jsonclick ;
+      private string edtFETOTMntExpoyAsim_Jsonclick, edtFETOTMntIVATasaMin_Jsonclick, edtFETOTMntNetoIvaTasaMin_Jsonclick, edtFETOTMntIVATasaBasica_Jsonclick, edtFETOTMntNetoIVATasaBasica_Jsonclick, edtFETOTMntNoGrv_Jsonclick ;
+      private string lblTextblock25_Link, lblTextblock25_Linktarget, lblTextblock25_Tooltiptext, imgavQr_Link, imgavImprimir_Link, imgavImprimir_Linktarget, imgavImprimir_Tooltiptext ;
+      private string lblTextblockserie_Caption, lblTextblockconstancia_Caption, lblTextblockdomicilio_Caption, lblTextblockreceptor1_Caption, lblTextblockreceptor_Caption, lblTextblocknombre_Caption ;
    }
 
 }
